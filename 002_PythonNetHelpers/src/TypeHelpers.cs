@@ -1,0 +1,68 @@
+using System;
+using System.Reflection;
+
+namespace PythonNetHelpers
+{
+    public static class TypeHelpers
+    {
+        public static TTarget Cast<TTarget>(Object value)
+        {
+            // Covers identity, inheritance and boxing; user-defined operators are only tried after
+            // this fails.
+            if (value is TTarget result)
+            {
+                return result;
+            }
+
+            var targetType = typeof(TTarget);
+
+            // A null value never matches a type pattern, so null reaches here even when TTarget is
+            // a reference type.
+            if (value == null)
+            {
+                if (targetType.IsValueType)
+                {
+                    throw new InvalidCastException("Unable to cast 'null' to '" + targetType.Name + "' because '" + targetType.Name + "' is a value type.");
+                }
+
+                return default(TTarget);
+            }
+
+            var sourceType = value.GetType();
+            var converter = GetConverter(targetType, sourceType);
+
+            if (converter != null)
+            {
+                return (TTarget)converter.Invoke(null, new Object[] { value });
+            }
+
+            throw new InvalidCastException("Unable to cast or convert value from '" + sourceType.Name + "' to '" + targetType.Name + "'.");
+        }
+
+        private static MethodInfo GetConverter(Type targetType, Type sourceType)
+        {
+            // Priority to Implicit cast/conversions over Explicit
+            return GetConverterFromType(targetType, "op_Implicit", targetType, sourceType) ??
+                   GetConverterFromType(sourceType, "op_Implicit", targetType, sourceType) ??
+                   GetConverterFromType(sourceType, "op_Explicit", targetType, sourceType) ??
+                   GetConverterFromType(targetType, "op_Explicit", targetType, sourceType);
+        }
+
+        private static MethodInfo GetConverterFromType(Type type, String name, Type targetType, Type sourceType)
+        {
+            // Lookup uses the exact source type, so an operator declared on a base class or
+            // interface of the value is not found.
+            var method = type.GetMethod(name, new Type[] { sourceType });
+
+            // GetMethod matches parameter types only, so a returned method is kept only when its
+            // return type is exactly the target; operators returning a derived or base type are
+            // rejected.
+            return targetType == method?.ReturnType ? method : null;
+        }
+
+        public static Boolean IsInstanceOfType<TType>(Object value)
+        {
+            return value is TType;
+        }
+    }
+}
