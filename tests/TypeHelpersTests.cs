@@ -88,6 +88,7 @@ namespace Tests
             Assert.Equal("explicit on source", TypeHelpers.Cast<Label>(new ToLabelExplicitOnSource()).Via);
             Assert.Equal("explicit on target", TypeHelpers.Cast<Label>(new ToLabelExplicitOnTarget()).Via);
             Assert.Equal("implicit on source", TypeHelpers.Cast<Label>(new ToLabelBoth()).Via);
+            Assert.Equal(5, TypeHelpers.Cast<Int32>((Object)5.7m));
         }
 
         [Fact]

@@ -52,12 +52,12 @@ namespace PythonNetHelpers
         {
             // Lookup uses the exact source type, so an operator declared on a base class or
             // interface of the value is not found.
-            var method = type.GetMethod(name, new Type[] { sourceType });
+            // Operators are narrowed to those whose return type is exactly the target before the
+            // parameter is matched, so a type converting to several types (such as Decimal) is not
+            // ambiguous; operators returning a derived or base type are rejected.
+            var methods = Array.FindAll(type.GetMethods(), m => m.Name == name && m.ReturnType == targetType && m.GetParameters().Length == 1);
 
-            // GetMethod matches parameter types only, so a returned method is kept only when its
-            // return type is exactly the target; operators returning a derived or base type are
-            // rejected.
-            return targetType == method?.ReturnType ? method : null;
+            return methods.Length == 0 ? null : (MethodInfo)Type.DefaultBinder.SelectMethod(BindingFlags.Default, methods, new Type[] { sourceType }, null);
         }
 
         public static Boolean IsInstanceOfType<TType>(Object value)
