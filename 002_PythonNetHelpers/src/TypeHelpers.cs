@@ -55,7 +55,7 @@ namespace PythonNetHelpers
             // Operators are narrowed to those whose return type is exactly the target before the
             // parameter is matched, so a type converting to several types (such as Decimal) is not
             // ambiguous; operators returning a derived or base type are rejected.
-            var methods = Array.FindAll(type.GetMethods(), m => m.Name == name && m.ReturnType == targetType && m.GetParameters().Length == 1);
+            var methods = Array.FindAll(type.GetMethods(), m => m.Name == name && m.ReturnType == targetType);
 
             return methods.Length == 0 ? null : (MethodInfo)Type.DefaultBinder.SelectMethod(BindingFlags.Default, methods, new Type[] { sourceType }, null);
         }
